@@ -82,14 +82,13 @@ namespace Electric_Field_Line
                 return;
             }
 
-            EFLine[] Result = new EFLine_Cal().EFL_Cal(Para, Rmin, Rmax, NL, N);
+            Line = new EFLine_Cal().EFL_Cal(Para, Rmin, Rmax, NL, N);
             StringBuilder Text = new StringBuilder("起点 x (m)\t终止导线\t终点电位 (V)\r\n");
-            foreach (EFLine L in Result)
+            foreach (EFLine L in Line)
             {
                 Text.AppendFormat("{0:F3}\t{1}\t{2:F1}\r\n", L.x[0], L.condn == 10000 ? "无" : "第" + (L.condn + 1) + "行", L.po[L.N - 1]);
             }
             textBox5.Text = Text.ToString();
-            Line = Result;
             pictureBox1.Invalidate();
         }
 
