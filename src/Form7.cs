@@ -23,6 +23,7 @@ namespace Electric_Field_Line
             G.DrawString("-lorranex-", font1, solidBrush, 235, 140);
             G.DrawString("-landelix-", font1, solidBrush, 170, 190);
             G.DrawString("-2013年1月13日-", font1, solidBrush, 230, 240);
+            P.Dispose(); solidBrush.Dispose(); font.Dispose(); font1.Dispose();
         }
 
         /// <summary>
