@@ -31,7 +31,7 @@ namespace Electric_Field_Line
             }
 
             double[,] Real_Electrode = new double[Total * N, 3];
-            double[,] Image_Electrode = new double[Total * N, 3];
+            double[,] Contour_Point = new double[Total * N, 3];
             Total = 0;
 
             for (int i = 0; i < NC; i++)
@@ -70,9 +70,9 @@ namespace Electric_Field_Line
                     {
                         // Contour points lie on the true surface and use the same j and k order as
                         // the charges, so row i of both arrays belongs to the same sub-conductor.
-                        Image_Electrode[Total, 0] = Para[i, 0] + Distance * Math.Cos(2 * Math.PI / Para[i, 3] * j) + Para[i, 2] * Math.Cos(2 * Math.PI / N * k);
-                        Image_Electrode[Total, 1] = Para[i, 1] + Distance * Math.Sin(2 * Math.PI / Para[i, 3] * j) + Para[i, 2] * Math.Sin(2 * Math.PI / N * k);
-                        Image_Electrode[Total, 2] = Para[i, 5];
+                        Contour_Point[Total, 0] = Para[i, 0] + Distance * Math.Cos(2 * Math.PI / Para[i, 3] * j) + Para[i, 2] * Math.Cos(2 * Math.PI / N * k);
+                        Contour_Point[Total, 1] = Para[i, 1] + Distance * Math.Sin(2 * Math.PI / Para[i, 3] * j) + Para[i, 2] * Math.Sin(2 * Math.PI / N * k);
+                        Contour_Point[Total, 2] = Para[i, 5];
                         Total++;
                     }
                 }
@@ -88,8 +88,8 @@ namespace Electric_Field_Line
             {
                 for (int j = 0; j < Total; j++)
                 {
-                    double a1 = Math.Sqrt(Math.Pow((Real_Electrode[j, 0] - Image_Electrode[i, 0]), 2) + Math.Pow((Real_Electrode[j, 1] - Image_Electrode[i, 1]), 2)); // the vertical distance from real electrode point j to the image charge i.
-                    double a2 = Math.Sqrt(Math.Pow((Real_Electrode[j, 0] - Image_Electrode[i, 0]), 2) + Math.Pow((Real_Electrode[j, 1] + Image_Electrode[i, 1]), 2)); // the vertical distance from real electrode point j to the image charge -i (which is the image of the point i over the horizontal line y=0).
+                    double a1 = Math.Sqrt(Math.Pow((Real_Electrode[j, 0] - Contour_Point[i, 0]), 2) + Math.Pow((Real_Electrode[j, 1] - Contour_Point[i, 1]), 2)); // the distance from real electrode point j to contour point i.
+                    double a2 = Math.Sqrt(Math.Pow((Real_Electrode[j, 0] - Contour_Point[i, 0]), 2) + Math.Pow((Real_Electrode[j, 1] + Contour_Point[i, 1]), 2)); // the distance from real electrode point j to the image of contour point i over the horizontal line y=0.
 
                     a[i, j] = 1 / (2 * Math.PI * ka) * Math.Log(a2 / a1);
                 }
@@ -101,7 +101,7 @@ namespace Electric_Field_Line
 
             for (int i = 0; i < Total; i++)
             {
-                b[i, Total] = Image_Electrode[i, 2];
+                b[i, Total] = Contour_Point[i, 2];
                 for (int j = 0; j < Total; j++)
                 {
                     b[i, j] = a[i, j];
@@ -128,16 +128,16 @@ namespace Electric_Field_Line
                 Par1 = 0; Par2 = 0;
                 for (int j = 0; j < Total; j++)
                 {
-                    double a1 = Math.Sqrt(Math.Pow((Real_Electrode[j, 0] - Image_Electrode[i, 0]), 2) + Math.Pow((Real_Electrode[j, 1] - Image_Electrode[i, 1]), 2));
-                    double a2 = Math.Sqrt(Math.Pow((Real_Electrode[j, 0] - Image_Electrode[i, 0]), 2) + Math.Pow((Real_Electrode[j, 1] + Image_Electrode[i, 1]), 2));
+                    double a1 = Math.Sqrt(Math.Pow((Real_Electrode[j, 0] - Contour_Point[i, 0]), 2) + Math.Pow((Real_Electrode[j, 1] - Contour_Point[i, 1]), 2));
+                    double a2 = Math.Sqrt(Math.Pow((Real_Electrode[j, 0] - Contour_Point[i, 0]), 2) + Math.Pow((Real_Electrode[j, 1] + Contour_Point[i, 1]), 2));
 
-                    Par1 = Par1 + Real_Electrode[j, 2] / (2 * Math.PI * ka) * ((Image_Electrode[i, 0] - Real_Electrode[j, 0]) / Math.Pow(a1, 2) - (Image_Electrode[i, 0] - Real_Electrode[j, 0]) / Math.Pow(a2, 2));
-                    Par2 = Par2 + Real_Electrode[j, 2] / (2 * Math.PI * ka) * ((Image_Electrode[i, 1] - Real_Electrode[j, 1]) / Math.Pow(a1, 2) - (Image_Electrode[i, 1] + Real_Electrode[j, 1]) / Math.Pow(a2, 2));
+                    Par1 = Par1 + Real_Electrode[j, 2] / (2 * Math.PI * ka) * ((Contour_Point[i, 0] - Real_Electrode[j, 0]) / Math.Pow(a1, 2) - (Contour_Point[i, 0] - Real_Electrode[j, 0]) / Math.Pow(a2, 2));
+                    Par2 = Par2 + Real_Electrode[j, 2] / (2 * Math.PI * ka) * ((Contour_Point[i, 1] - Real_Electrode[j, 1]) / Math.Pow(a1, 2) - (Contour_Point[i, 1] + Real_Electrode[j, 1]) / Math.Pow(a2, 2));
                 }
-                Image_Electrode[i, 2] = Math.Sqrt(Math.Pow(Par1, 2) + Math.Pow(Par2, 2));
+                Contour_Point[i, 2] = Math.Sqrt(Math.Pow(Par1, 2) + Math.Pow(Par2, 2));
             }
 
-            return Image_Electrode;
+            return Contour_Point;
         }
     }
 

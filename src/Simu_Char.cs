@@ -16,13 +16,13 @@ namespace Electric_Field_Line
             N = Main_N;
             Total = NC * N;
             double[,] Para = new double[NC, 6];
-            double[,] Real_Electrode, Image_Electrode;
+            double[,] Real_Electrode, Contour_Point;
             double[] Req = new double[NC];
             Para = Main_Para;
             Req = Main_Req;
 
             Real_Electrode = new double[Total, 3];
-            Image_Electrode = new double[Total, 3];
+            Contour_Point = new double[Total, 3];
 
             Total = 0;
             for (int i = 0; i < NC; i++)
@@ -43,9 +43,9 @@ namespace Electric_Field_Line
                 {
                     // Contour points lie on the equivalent circle. Column 2 takes Para[i,5] as the
                     // right-hand side for every point of conductor i.
-                    Image_Electrode[Total, 0] = Para[i, 0] + Req[i] * Math.Cos(2 * Math.PI / N * j);
-                    Image_Electrode[Total, 1] = Para[i, 1] + Req[i] * Math.Sin(2 * Math.PI / N * j);
-                    Image_Electrode[Total, 2] = Para[i, 5];
+                    Contour_Point[Total, 0] = Para[i, 0] + Req[i] * Math.Cos(2 * Math.PI / N * j);
+                    Contour_Point[Total, 1] = Para[i, 1] + Req[i] * Math.Sin(2 * Math.PI / N * j);
+                    Contour_Point[Total, 2] = Para[i, 5];
                     Total++;
                 }
             }
@@ -58,8 +58,8 @@ namespace Electric_Field_Line
             {
                 for (int j = 0; j < Total; j++)
                 {
-                    double a1 = Math.Sqrt(Math.Pow((Real_Electrode[j, 0] - Image_Electrode[i, 0]), 2) + Math.Pow((Real_Electrode[j, 1] - Image_Electrode[i, 1]), 2)); // the vertical distance from real electrode point j to the image charge i.
-                    double a2 = Math.Sqrt(Math.Pow((Real_Electrode[j, 0] - Image_Electrode[i, 0]), 2) + Math.Pow((Real_Electrode[j, 1] + Image_Electrode[i, 1]), 2)); // the vertical distance from real electrode point j to the image charge -i (which is the image of the point i over the horizontal line y=0).
+                    double a1 = Math.Sqrt(Math.Pow((Real_Electrode[j, 0] - Contour_Point[i, 0]), 2) + Math.Pow((Real_Electrode[j, 1] - Contour_Point[i, 1]), 2)); // the distance from real electrode point j to contour point i.
+                    double a2 = Math.Sqrt(Math.Pow((Real_Electrode[j, 0] - Contour_Point[i, 0]), 2) + Math.Pow((Real_Electrode[j, 1] + Contour_Point[i, 1]), 2)); // the distance from real electrode point j to the image of contour point i over the horizontal line y=0.
 
                     a[i, j] = 1 / (2 * Math.PI * ka) * Math.Log(a2 / a1);
                 }
@@ -69,7 +69,7 @@ namespace Electric_Field_Line
 
             for (int i = 0; i < Total; i++)
             {
-                b[i, Total] = Image_Electrode[i, 2];
+                b[i, Total] = Contour_Point[i, 2];
                 for (int j = 0; j < Total; j++)
                 {
                     b[i, j] = a[i, j];
