@@ -14,7 +14,6 @@ namespace Electric_Field_Line
         private void pictureBox1_Paint(object sender, PaintEventArgs e)
         {
             Graphics G = e.Graphics;
-            Pen P = new Pen(Color.Black, 1);
             SolidBrush solidBrush = new SolidBrush(Color.Yellow);
 
             Font font = new Font("宋体", 26, FontStyle.Bold);
@@ -23,7 +22,7 @@ namespace Electric_Field_Line
             G.DrawString("-lorranex-", font1, solidBrush, 235, 140);
             G.DrawString("-landelix-", font1, solidBrush, 170, 190);
             G.DrawString("-2013年1月13日-", font1, solidBrush, 230, 240);
-            P.Dispose(); solidBrush.Dispose(); font.Dispose(); font1.Dispose();
+            solidBrush.Dispose(); font.Dispose(); font1.Dispose();
         }
 
         /// <summary>

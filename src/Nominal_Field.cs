@@ -81,7 +81,6 @@ namespace Electric_Field_Line
             // a[i,j] is the potential at contour point i from charge j and its image mirrored
             // about y = 0. The log of the distance ratio is 0 on the ground line.
             double[,] a = new double[Total, Total];
-            double[] B = new double[Total];
             double ka = 8.854E-12;
 
             for (int i = 0; i < Total; i++)
@@ -108,9 +107,8 @@ namespace Electric_Field_Line
                 }
             }
 
-            double[] OutPut = new double[Total];
             Linear_Matrix gause = new Linear_Matrix();
-            OutPut = gause.Gause(b, Total);
+            double[] OutPut = gause.Gause(b, Total);
 
             for (int i = 0; i < Total; i++)
             {
@@ -149,19 +147,19 @@ namespace Electric_Field_Line
         /// </summary>
         public double[] Gause(double[,] a, int n)
         {
-            int i, j, k, q, w;
+            int i, j, k, q;
             double t, s, k2;
             double[] x = new double[n];
             for (i = 0; i <= n - 2; i++)
             {
-                q = i; w = i;
+                q = i;
                 // The row swapped in is chosen by comparing signed values against the current
                 // diagonal.
                 for (j = i + 1; j <= n - 1; j++)
                 {
                     if (a[j, i] > a[i, i])
                     {
-                        q = j; w = i;
+                        q = j;
                     }
                     else
                         continue;
@@ -207,12 +205,10 @@ namespace Electric_Field_Line
             int NC = Form1_Para.GetLength(0);
             int Total, NLine, N;
             double Rmin, Rmax;
-            double[,] Para = new double[NC, 6];
-            Para = Form1_Para;
+            double[,] Para = Form1_Para;
             Rmin = Form1_Rmin; Rmax = Form1_Rmax;
             NLine = Form1_NL; N = Form1_N;
             Total = NC * N;
-            double[,] Data = new double[Total, 3];
             double[] Req = new double[NC];
 
             for (int i = 0; i < NC; i++)
@@ -232,7 +228,7 @@ namespace Electric_Field_Line
             }
 
             Simu_Char SC = new Simu_Char();
-            Data = SC.CSM_EQ(Req, Para, NC, N);
+            double[,] Data = SC.CSM_EQ(Req, Para, NC, N);
 
             EFLine[] Line = new EFLine[NLine];
             for (int i = 0; i < NLine; i++)

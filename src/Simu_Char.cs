@@ -15,11 +15,9 @@ namespace Electric_Field_Line
             NC = Main_NC;
             N = Main_N;
             Total = NC * N;
-            double[,] Para = new double[NC, 6];
             double[,] Real_Electrode, Contour_Point;
-            double[] Req = new double[NC];
-            Para = Main_Para;
-            Req = Main_Req;
+            double[,] Para = Main_Para;
+            double[] Req = Main_Req;
 
             Real_Electrode = new double[Total, 3];
             Contour_Point = new double[Total, 3];
@@ -51,7 +49,6 @@ namespace Electric_Field_Line
             }
 
             double[,] a = new double[Total, Total];
-            double[] B = new double[Total];
             double ka = 8.854E-12;
 
             for (int i = 0; i < Total; i++)
@@ -76,9 +73,8 @@ namespace Electric_Field_Line
                 }
             }
 
-            double[] OutPut = new double[Total];
             Linear_Matrix gause = new Linear_Matrix();
-            OutPut = gause.Gause(b, Total);
+            double[] OutPut = gause.Gause(b, Total);
 
             for (int i = 0; i < Total; i++)
             {
