@@ -215,13 +215,13 @@ namespace Electric_Field_Line
             {
                 if (Para[i, 3] > 1)
                 {
-                    double n = Para[i, 2];
+                    double r = Para[i, 2];
                     double l = Para[i, 4];
                     double m = Para[i, 3];
                     double d = l / 2 / (Math.Sin(Math.PI / m));
                     // Each bundle is replaced by one equivalent radius d * (m r / d)^(1/m). For
                     // example m = 2, d = 0.225 and r = 0.02 give 0.0949.
-                    Req[i] = d * Math.Pow(m * n / d, (1 / m));
+                    Req[i] = d * Math.Pow(m * r / d, (1 / m));
                 }
                 else
                     Req[i] = Para[i, 2];
